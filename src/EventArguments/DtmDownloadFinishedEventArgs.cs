@@ -1,0 +1,53 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using LANLAVAN.C4DC.Fdt;
+
+namespace LANLAVAN.C4DC.Fdt.EventArguments
+{
+    /// <summary>
+    /// Reports the end of a download to the device for one DTM.
+    /// </summary>
+    [CLSCompliant(false)]
+    public class DtmDownloadFinishedEventArgs : EventArgs
+    {
+        #region Fields
+
+        private readonly IFdtNetworkTopologyNodeDtm dtm;
+        private readonly IDtmProxy dtmProxy;
+        private readonly bool success;
+
+        #endregion
+
+        public DtmDownloadFinishedEventArgs(IFdtNetworkTopologyNodeDtm dtm,
+                                            IDtmProxy dtmProxy,
+                                            bool success)
+        {
+            this.dtm = dtm;
+            this.dtmProxy = dtmProxy;
+            this.success = success;
+        }
+
+        #region Properties
+
+        public IFdtNetworkTopologyNodeDtm Dtm
+        {
+            get { return dtm; }
+        }
+
+        public IDtmProxy DtmProxy
+        {
+            get { return dtmProxy; }
+        }
+
+        /// <summary>
+        /// False means the download did not complete; no error detail is carried, so handlers can
+        /// report only the outcome.
+        /// </summary>
+        public bool Success
+        {
+            get { return success; }
+        }
+
+        #endregion
+    }
+}
