@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
 using LANLAVAN.C4DC.EventArguments;
-using LANLAVAN.C4DC.Fdt.Catalog;
 using Fdt;
 using Fdt.Dtm;
 using OEMFDTContainer.Runtime;

@@ -306,7 +306,7 @@ namespace LANLAVAN.C4DC.Fdt
         /// </summary>
         /// <param name="applicationId">application identifier</param>
         /// <returns>True if the UI was re-opened.</returns>
-        bool OpenGui(ApplicationId applicationId);
+        bool OpenGui(global::Fdt.ApplicationId applicationId);
 
         /// <summary>
         /// Activate the DTM's GUI.
@@ -314,7 +314,7 @@ namespace LANLAVAN.C4DC.Fdt
         /// <param name="applicationId">application identifier</param>
         /// <param name="modal">True if the DTM should be opened modally, otherwise False.</param>
         /// <returns>True if the UI was re-opened.</returns>
-        bool OpenGui(ApplicationId applicationId, bool modal);
+        bool OpenGui(global::Fdt.ApplicationId applicationId, bool modal);
 
         /// <summary>Saves the current DTM configuration.</summary>
         void SaveDtm();

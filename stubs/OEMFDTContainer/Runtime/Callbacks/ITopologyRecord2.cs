@@ -1,0 +1,11 @@
+// Stand-in for OEMFDTContainer.Runtime.Callbacks.ITopologyRecord2 of the runtime frame that this library wraps (a host program, not rebuilt here); no registry serves it.
+// Declarations only: the library names this type but calls none of its members.
+namespace OEMFDTContainer.Runtime.Callbacks
+{
+    /// <summary>
+    /// A stored topology record.
+    /// </summary>
+    public interface ITopologyRecord2
+    {
+    }
+}

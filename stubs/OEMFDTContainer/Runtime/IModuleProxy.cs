@@ -1,0 +1,11 @@
+// Stand-in for OEMFDTContainer.Runtime.IModuleProxy of the runtime frame that this library wraps (a host program, not rebuilt here); no registry serves it.
+// Declarations only: the library names this type but calls none of its members.
+namespace OEMFDTContainer.Runtime
+{
+    /// <summary>
+    /// The frame's proxy of a DTM module.
+    /// </summary>
+    public interface IModuleProxy
+    {
+    }
+}
