@@ -5,8 +5,7 @@ using LANLAVAN.C4DC.Fdt;
 namespace LANLAVAN.C4DC.Fdt.EventArguments
 {
     /// <summary>
-    /// Signals that the set of functions of a DTM changed; the file name differs from the class
-    /// name.
+    /// Signals that the set of functions of a DTM changed.
     /// </summary>
     [CLSCompliant(false)]
     public class DtmFunctionChangedEventArgs : EventArgs
