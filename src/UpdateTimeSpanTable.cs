@@ -16,7 +16,7 @@ namespace LANLAVAN.C4DC.Fdt
 
       public UpdateTimeSpanTable( )
       {
-          this.Items = new System.Collections.Generic.List<UpdateTimeSpanTableItem>();
+          this.Items = new List<UpdateTimeSpanTableItem>();
       }
 
       #endregion Public Constructors
